@@ -39,8 +39,7 @@ namespace CalroVex.MercuryTgaBootstrapper
       get
       {
         InitApp();
-        var rm = Container.Resolve<IRegionManager>();
-        RegionManager.SetRegionManager(_theshell, rm);
+        RegionManager.SetRegionManager(_theshell, Container.Resolve<IRegionManager>());
         RegionManager.UpdateRegions();
         return _theshell;
       }
