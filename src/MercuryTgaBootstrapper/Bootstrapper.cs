@@ -50,7 +50,7 @@ namespace CalroVex.MercuryTgaBootstrapper
 
     {
 
-      var catalog = base.CreateModuleCatalog() as Prism.Modularity.ModuleCatalog;
+      var catalog = base.CreateModuleCatalog() as ModuleCatalog;
 
       var modulesCatalog = Application.LoadComponent(new Uri(@"/MercuryTgaBootstrapper;component/ModulesCatalog.xaml", UriKind.Relative)) as ModuleCatalog;
 
